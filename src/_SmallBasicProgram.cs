@@ -1,6 +1,6 @@
 internal sealed class _SmallBasicProgram
 {
-	internal static void _Main()
+	internal static void Main()
 	{
 		Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
 		Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = "Blue";
